@@ -7,7 +7,7 @@ namespace NET6.Domain.AutoMappers
 {
     /// <summary>
     /// 实体映射配置
-    ///最直接的方式是在一个映射配置类中手动configuration每一个映射关系
+    ///最直接的方式是在一个映射配置类中手动配置每一个映射关系
     /// </summary>
     public class _MapConfig : Profile
     {
